@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using Riok.Mapperly.Abstractions;
+using Volo.Abp.Identity;
+using Volo.Abp.Identity.Web.Pages.Identity.OrganizationUnits;
+using Volo.Abp.Mapperly;
+using Volo.Abp.ObjectExtending;
+
+namespace Volo.Abp.Identity.Web;
+
+[Mapper]
+public partial class OrganizationUnitWithDetailsDtoToEditOrganizationUnitModalModelOrganizationUnitInfoModelMapper : MapperBase<OrganizationUnitWithDetailsDto, EditModalModel.OrganizationUnitInfoModel>
+{
+    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
+    [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
+    public override partial EditModalModel.OrganizationUnitInfoModel Map(OrganizationUnitWithDetailsDto source);
+
+    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
+    public override partial void Map(OrganizationUnitWithDetailsDto source, EditModalModel.OrganizationUnitInfoModel destination);
+}
