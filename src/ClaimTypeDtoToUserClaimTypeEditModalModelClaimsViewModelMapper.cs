@@ -10,10 +10,8 @@ namespace Volo.Abp.Identity.Web;
 [Mapper]
 public partial class ClaimTypeDtoToUserClaimTypeEditModalModelClaimsViewModelMapper : MapperBase<ClaimTypeDto, ClaimTypeEditModalModel.ClaimsViewModel>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial ClaimTypeEditModalModel.ClaimsViewModel Map(ClaimTypeDto source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(ClaimTypeDto source, ClaimTypeEditModalModel.ClaimsViewModel destination);
 }

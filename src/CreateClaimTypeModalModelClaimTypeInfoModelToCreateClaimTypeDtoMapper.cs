@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class CreateClaimTypeModalModelClaimTypeInfoModelToCreateClaimTypeDtoMapper : MapperBase<CreateModalModel.ClaimTypeInfoModel, CreateClaimTypeDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial CreateClaimTypeDto Map(CreateModalModel.ClaimTypeInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(CreateModalModel.ClaimTypeInfoModel source, CreateClaimTypeDto destination);
 }

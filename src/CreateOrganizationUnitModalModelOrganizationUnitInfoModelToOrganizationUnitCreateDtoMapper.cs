@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class CreateOrganizationUnitModalModelOrganizationUnitInfoModelToOrganizationUnitCreateDtoMapper : MapperBase<CreateModalModel.OrganizationUnitInfoModel, OrganizationUnitCreateDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial OrganizationUnitCreateDto Map(CreateModalModel.OrganizationUnitInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(CreateModalModel.OrganizationUnitInfoModel source, OrganizationUnitCreateDto destination);
 }

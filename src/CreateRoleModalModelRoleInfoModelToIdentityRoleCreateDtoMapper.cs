@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class CreateRoleModalModelRoleInfoModelToIdentityRoleCreateDtoMapper : MapperBase<CreateModalModel.RoleInfoModel, IdentityRoleCreateDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial IdentityRoleCreateDto Map(CreateModalModel.RoleInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(CreateModalModel.RoleInfoModel source, IdentityRoleCreateDto destination);
 }

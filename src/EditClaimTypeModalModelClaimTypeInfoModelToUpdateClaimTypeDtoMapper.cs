@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class EditClaimTypeModalModelClaimTypeInfoModelToUpdateClaimTypeDtoMapper : MapperBase<EditModalModel.ClaimTypeInfoModel, UpdateClaimTypeDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial UpdateClaimTypeDto Map(EditModalModel.ClaimTypeInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(EditModalModel.ClaimTypeInfoModel source, UpdateClaimTypeDto destination);
 }

@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class EditModalModelRoleInfoModelToIdentityRoleUpdateDtoMapper : MapperBase<EditModalModel.RoleInfoModel, IdentityRoleUpdateDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial IdentityRoleUpdateDto Map(EditModalModel.RoleInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(EditModalModel.RoleInfoModel source, IdentityRoleUpdateDto destination);
 }

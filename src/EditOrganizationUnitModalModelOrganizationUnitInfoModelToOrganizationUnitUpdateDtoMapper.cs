@@ -12,10 +12,8 @@ namespace Volo.Abp.Identity.Web;
 [MapExtraProperties]
 public partial class EditOrganizationUnitModalModelOrganizationUnitInfoModelToOrganizationUnitUpdateDtoMapper : MapperBase<EditModalModel.OrganizationUnitInfoModel, OrganizationUnitUpdateDto>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial OrganizationUnitUpdateDto Map(EditModalModel.OrganizationUnitInfoModel source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(EditModalModel.OrganizationUnitInfoModel source, OrganizationUnitUpdateDto destination);
 }

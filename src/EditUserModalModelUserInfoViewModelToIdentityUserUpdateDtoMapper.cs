@@ -1,6 +1,6 @@
 using Volo.Abp.Identity;
 using Riok.Mapperly.Abstractions;
-using Volo.Abp.Identity.Web.Pages.Identity.Users.EditModalModel;
+using static Volo.Abp.Identity.Web.Pages.Identity.Users.EditModalModel;
 using Volo.Abp.Mapperly;
 
 namespace Volo.Abp.Identity.Web;

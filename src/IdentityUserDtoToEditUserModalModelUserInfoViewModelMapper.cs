@@ -1,4 +1,4 @@
-using Volo.Abp.Identity.Web.Pages.Identity.Users.EditModalModel;
+using static Volo.Abp.Identity.Web.Pages.Identity.Users.EditModalModel;
 using Riok.Mapperly.Abstractions;
 using Volo.Abp.Mapperly;
 

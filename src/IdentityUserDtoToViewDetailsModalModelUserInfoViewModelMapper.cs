@@ -1,4 +1,4 @@
-using Volo.Abp.Identity.Web.Pages.Identity.Users.ViewDetailsModalModel;
+using static Volo.Abp.Identity.Web.Pages.Identity.Users.ViewDetailsModalModel;
 using Riok.Mapperly.Abstractions;
 using Volo.Abp.Mapperly;
 

@@ -11,10 +11,8 @@ namespace Volo.Abp.Identity.Web;
 [Mapper]
 public partial class OrganizationUnitWithDetailsDtoToEditOrganizationUnitModalModelOrganizationUnitInfoModelMapper : MapperBase<OrganizationUnitWithDetailsDto, EditModalModel.OrganizationUnitInfoModel>
 {
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]
     public override partial EditModalModel.OrganizationUnitInfoModel Map(OrganizationUnitWithDetailsDto source);
 
-    [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
     public override partial void Map(OrganizationUnitWithDetailsDto source, EditModalModel.OrganizationUnitInfoModel destination);
 }

@@ -2,7 +2,7 @@ using System.Linq;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Identity;
 using Riok.Mapperly.Abstractions;
-using Volo.Abp.Identity.Web.Pages.Identity.Users.IdentityUserModalPageModel;
+using static Volo.Abp.Identity.Web.Pages.Identity.Users.IdentityUserModalPageModel;
 using Volo.Abp.Mapperly;
 
 namespace Volo.Abp.Identity.Web;

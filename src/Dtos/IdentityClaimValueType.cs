@@ -1,0 +1,9 @@
+namespace Volo.Abp.Identity;
+
+public enum IdentityClaimValueType
+{
+    String,
+    Int,
+    Boolean,
+    DateTime
+}

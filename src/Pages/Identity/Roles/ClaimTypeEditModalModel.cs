@@ -1,0 +1,11 @@
+namespace Volo.Abp.Identity.Web.Pages.Identity.Roles;
+
+public class ClaimTypeEditModalModel
+{
+    public class ClaimsViewModel
+    {
+        public string Name { get; set; } = "";
+
+        public IdentityClaimValueType ValueType { get; set; }
+    }
+}
