@@ -9,6 +9,7 @@ using Volo.Abp.ObjectExtending;
 namespace Volo.Abp.Identity.Web;
 
 [Mapper]
+[MapExtraProperties]
 public partial class OrganizationUnitWithDetailsDtoToEditOrganizationUnitModalModelOrganizationUnitInfoModelMapper : MapperBase<OrganizationUnitWithDetailsDto, EditModalModel.OrganizationUnitInfoModel>
 {
     [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull(nameof(source))]

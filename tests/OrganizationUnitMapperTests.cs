@@ -10,7 +10,8 @@ public class OrganizationUnitMapperTests
 {
     private static readonly OrganizationUnitWithDetailsDto Sales = new()
     {
-        Id = Guid.NewGuid(), DisplayName = "Sales", Roles = [new() { Name = "Admin" }, new() { Name = "Editor" }]
+        Id = Guid.NewGuid(), DisplayName = "Sales", Roles = [new() { Name = "Admin" }, new() { Name = "Editor" }],
+        ExtraProperties = { ["Code"] = "S0" }
     };
 
     [Fact]
@@ -40,7 +41,7 @@ public class OrganizationUnitMapperTests
     {
         var form = new OrganizationUnitWithDetailsDtoToEditOrganizationUnitModalModelOrganizationUnitInfoModelMapper().Map(Sales);
 
-        Assert.Equal((Sales.Id, "Sales"), (form.Id, form.DisplayName));
+        Assert.Equal((Sales.Id, "Sales", "S0"), (form.Id, form.DisplayName, form.ExtraProperties["Code"]));
     }
 
     [Fact]
