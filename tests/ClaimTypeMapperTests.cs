@@ -16,7 +16,7 @@ public class ClaimTypeMapperTests
     };
 
     [Fact]
-    public void J1_ClaimTypeDto_fills_a_new_and_an_existing_edit_form_with_extras()
+    public void ClaimTypeDto_fills_a_new_and_an_existing_edit_form_with_extras()
     {
         var mapper = new ClaimTypeDtoToEditClaimTypeModalModelClaimTypeInfoModelMapper();
         var existing = new EditModalModel.ClaimTypeInfoModel { Name = "Old" };
@@ -30,7 +30,7 @@ public class ClaimTypeMapperTests
     }
 
     [Fact]
-    public void J2_create_form_becomes_CreateClaimTypeDto_with_extras()
+    public void Create_form_becomes_CreateClaimTypeDto_with_extras()
     {
         var form = new CreateModalModel.ClaimTypeInfoModel
         {
@@ -44,7 +44,7 @@ public class ClaimTypeMapperTests
     }
 
     [Fact]
-    public void J3_edit_form_becomes_UpdateClaimTypeDto_with_extras()
+    public void Edit_form_becomes_UpdateClaimTypeDto_with_extras()
     {
         var form = new EditModalModel.ClaimTypeInfoModel
         {
@@ -59,7 +59,7 @@ public class ClaimTypeMapperTests
     }
 
     [Fact]
-    public void J4_ClaimTypeDto_becomes_a_role_claim_row()
+    public void ClaimTypeDto_becomes_a_role_claim_row()
     {
         Roles.ClaimTypeEditModalModel.ClaimsViewModel row = new ClaimTypeDtoToRoleClaimTypeEditModalModelClaimsViewModelMapper().Map(ClaimType);
 
@@ -67,7 +67,7 @@ public class ClaimTypeMapperTests
     }
 
     [Fact]
-    public void J5_ClaimTypeDto_becomes_a_user_claim_row()
+    public void ClaimTypeDto_becomes_a_user_claim_row()
     {
         Users.ClaimTypeEditModalModel.ClaimsViewModel row = new ClaimTypeDtoToUserClaimTypeEditModalModelClaimsViewModelMapper().Map(ClaimType);
 

@@ -15,7 +15,7 @@ public class OrganizationUnitMapperTests
     };
 
     [Fact]
-    public void J15_create_form_becomes_OrganizationUnitCreateDto_with_extras()
+    public void Create_form_becomes_OrganizationUnitCreateDto_with_extras()
     {
         var form = new CreateModalModel.OrganizationUnitInfoModel { DisplayName = "Support", ExtraProperties = { ["Code"] = "S1" } };
 
@@ -26,7 +26,7 @@ public class OrganizationUnitMapperTests
     }
 
     [Fact]
-    public void J16_edit_form_becomes_OrganizationUnitUpdateDto_with_extras()
+    public void Edit_form_becomes_OrganizationUnitUpdateDto_with_extras()
     {
         var form = new EditModalModel.OrganizationUnitInfoModel { Id = Guid.NewGuid(), DisplayName = "Support", ExtraProperties = { ["Code"] = "S2" } };
 
@@ -37,7 +37,7 @@ public class OrganizationUnitMapperTests
     }
 
     [Fact]
-    public void J17_unit_fills_the_edit_unit_form()
+    public void Unit_fills_the_edit_unit_form()
     {
         var form = new OrganizationUnitWithDetailsDtoToEditOrganizationUnitModalModelOrganizationUnitInfoModelMapper().Map(Sales);
 
@@ -45,7 +45,7 @@ public class OrganizationUnitMapperTests
     }
 
     [Fact]
-    public void J18_unit_becomes_a_user_row_whose_Roles_AfterMap_joins()
+    public void Unit_becomes_a_user_row_whose_Roles_AfterMap_joins()
     {
         var mapper = new OrganizationUnitWithDetailsDtoToIdentityUserModalPageModelAssignedOrganizationUnitViewModelMapper();
         var row = mapper.Map(Sales)!;

@@ -20,7 +20,7 @@ public class RoleMapperTests
     };
 
     [Fact]
-    public void J6_create_form_becomes_IdentityRoleCreateDto_with_extras()
+    public void Create_form_becomes_IdentityRoleCreateDto_with_extras()
     {
         var form = new CreateModalModel.RoleInfoModel { Name = "Auditor", IsDefault = true, IsPublic = true, ExtraProperties = { ["Color"] = "blue" } };
 
@@ -31,7 +31,7 @@ public class RoleMapperTests
     }
 
     [Fact]
-    public void J7_edit_form_becomes_IdentityRoleUpdateDto_with_extras()
+    public void Edit_form_becomes_IdentityRoleUpdateDto_with_extras()
     {
         var form = new EditModalModel.RoleInfoModel
         {
@@ -46,7 +46,7 @@ public class RoleMapperTests
     }
 
     [Fact]
-    public void J8_IdentityRoleDto_fills_the_edit_role_form_with_extras()
+    public void IdentityRoleDto_fills_the_edit_role_form_with_extras()
     {
         var form = new IdentityRoleDtoToEditRoleModalModelRoleInfoModelMapper().Map(Admin);
 
@@ -55,7 +55,7 @@ public class RoleMapperTests
     }
 
     [Fact]
-    public void J9_roles_become_create_user_rows_with_IsDefault()
+    public void Roles_become_create_user_rows_with_IsDefault()
     {
         var mapper = new IdentityRoleDtoToCreateUserModalModelAssignedRoleViewModelMapper();
 
@@ -65,7 +65,7 @@ public class RoleMapperTests
     }
 
     [Fact]
-    public void J10_roles_become_edit_user_rows_with_Id()
+    public void Roles_become_edit_user_rows_with_Id()
     {
         var mapper = new IdentityRoleDtoToEditUserModalModelAssignedRoleViewModelMapper();
 

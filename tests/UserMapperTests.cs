@@ -14,7 +14,7 @@ public class UserMapperTests
     };
 
     [Fact]
-    public void J11_create_form_becomes_IdentityUserCreateDto_with_extras()
+    public void Create_form_becomes_IdentityUserCreateDto_with_extras()
     {
         var form = new Users.CreateModalModel.UserInfoViewModel
         {
@@ -29,7 +29,7 @@ public class UserMapperTests
     }
 
     [Fact]
-    public void J12_edit_form_becomes_IdentityUserUpdateDto_with_extras()
+    public void Edit_form_becomes_IdentityUserUpdateDto_with_extras()
     {
         var form = new Users.EditModalModel.UserInfoViewModel
         {
@@ -44,7 +44,7 @@ public class UserMapperTests
     }
 
     [Fact]
-    public void J13_IdentityUserDto_fills_the_edit_user_form_with_extras()
+    public void IdentityUserDto_fills_the_edit_user_form_with_extras()
     {
         var form = new IdentityUserDtoToEditUserModalModelUserInfoViewModelMapper().Map(John);
 
@@ -53,7 +53,7 @@ public class UserMapperTests
     }
 
     [Fact]
-    public void J14_IdentityUserDto_fills_the_view_details_form()
+    public void IdentityUserDto_fills_the_view_details_form()
     {
         var view = new IdentityUserDtoToViewDetailsModalModelUserInfoViewModelMapper().Map(John);
 
